@@ -18,6 +18,17 @@ namespace Boo
 
 		}
 
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			using (GraphicsPath path = DrawBox(0, 0, Width - 1, Height - 1))
+			using (Brush brush = new SolidBrush(BackColor))
+			using (Pen pen = new Pen(ForeColor))
+			{
+				e.Graphics.FillPath(brush, path);
+				e.Graphics.DrawPath(pen, path);
+			}
+		}
+
 		/// <summary>
 		/// width and height act as right and bottom edges, not sizes. Corners take 6 pixels, so
 		/// edges need 12 apart.
