@@ -30,23 +30,23 @@ namespace Boo
 		}
 
 		/// <summary>
-		/// width and height act as right and bottom edges, not sizes. Corners take 6 pixels, so
+		/// right and bottom are edges, not sizes. Corners take 6 pixels, so
 		/// edges need 12 apart.
 		/// </summary>
-		private GraphicsPath DrawBox(int x, int y, int width, int height)
+		private GraphicsPath DrawBox(int x, int y, int right, int bottom)
 		{
 			// The caller must dispose the returned path.
 			GraphicsPath path = new GraphicsPath();
-			path.AddLine(x + 6, y, width - 6, y);
-			Point[] pnt0 = { new Point(width - 6, y), new Point(width - 2, y + 2), new Point(width, y + 6) };
+			path.AddLine(x + 6, y, right - 6, y);
+			Point[] pnt0 = { new Point(right - 6, y), new Point(right - 2, y + 2), new Point(right, y + 6) };
 			path.AddCurve(pnt0);
-			path.AddLine(width, y + 6, width, height - 6);
-			Point[] pnt1 = { new Point(width, height - 6), new Point(width - 2, height - 2), new Point(width - 6, height) };
+			path.AddLine(right, y + 6, right, bottom - 6);
+			Point[] pnt1 = { new Point(right, bottom - 6), new Point(right - 2, bottom - 2), new Point(right - 6, bottom) };
 			path.AddCurve(pnt1);
-			path.AddLine(width - 6, height, x + 6, height);
-			Point[] pnt2 = { new Point(x + 6, height), new Point(x + 2, height - 2), new Point(x, height - 6) };
+			path.AddLine(right - 6, bottom, x + 6, bottom);
+			Point[] pnt2 = { new Point(x + 6, bottom), new Point(x + 2, bottom - 2), new Point(x, bottom - 6) };
 			path.AddCurve(pnt2);
-			path.AddLine(x, height - 6, x, y + 6);
+			path.AddLine(x, bottom - 6, x, y + 6);
 			Point[] pnt3 = { new Point(x, y + 6), new Point(x + 2, y + 2), new Point(x + 6, y) };
 			path.AddCurve(pnt3);
 			return path;
